@@ -123,19 +123,19 @@ namespace Shark
             this.m_Type = int.Parse(row[1]);
             this.m_Param = int.Parse(row[2]);
             this.m_MDId = int.Parse(row[3]);
-            // Four task reward IDs at columns 4 to 7, step 4 times (n-1) from base 4. Column 8,
+            // Four task reward IDs at columns 4 to 7, one after another from base 4. Column 8,
             // the required completion count, follows them.
-            this.m_GiftJobIDList.Add(int.Parse(row[(1 - 1) * 4 + 4]));
-            this.m_GiftJobIDList.Add(int.Parse(row[(2 - 1) * 4 + 4]));
-            this.m_GiftJobIDList.Add(int.Parse(row[(3 - 1) * 4 + 4]));
-            this.m_GiftJobIDList.Add(int.Parse(row[(4 - 1) * 4 + 4]));
+            this.m_GiftJobIDList.Add(int.Parse(row[(1 - 1) + 4]));
+            this.m_GiftJobIDList.Add(int.Parse(row[(2 - 1) + 4]));
+            this.m_GiftJobIDList.Add(int.Parse(row[(3 - 1) + 4]));
+            this.m_GiftJobIDList.Add(int.Parse(row[(4 - 1) + 4]));
             this.m_GiftJobNum = int.Parse(row[8]);
             // The second task group has the same layout shifted to base 9. Its IDs are at columns
             // 9 to 12 and its count is at column 13.
-            this.m_TwoGiftJobIdList.Add(int.Parse(row[(1 - 1) * 4 + 9]));
-            this.m_TwoGiftJobIdList.Add(int.Parse(row[(2 - 1) * 4 + 9]));
-            this.m_TwoGiftJobIdList.Add(int.Parse(row[(3 - 1) * 4 + 9]));
-            this.m_TwoGiftJobIdList.Add(int.Parse(row[(4 - 1) * 4 + 9]));
+            this.m_TwoGiftJobIdList.Add(int.Parse(row[(1 - 1) + 9]));
+            this.m_TwoGiftJobIdList.Add(int.Parse(row[(2 - 1) + 9]));
+            this.m_TwoGiftJobIdList.Add(int.Parse(row[(3 - 1) + 9]));
+            this.m_TwoGiftJobIdList.Add(int.Parse(row[(4 - 1) + 9]));
             this.m_TwoGiftJobNum = int.Parse(row[13]);
             // The rewards are six type/ID/count triples from base 14 with stride 3. For example,
             // triple 6 is columns 29, 30 and 31, so the scalar fields resume at column 32.
@@ -184,15 +184,15 @@ namespace Shark
             this.m_Type = int.Parse(row[1]);
             this.m_Param = int.Parse(row[2]);
             this.m_MDId = int.Parse(row[3]);
-            this.m_GiftJobIDList.Add(int.Parse(row[(1 - 1) * 4 + 4]));
-            this.m_GiftJobIDList.Add(int.Parse(row[(2 - 1) * 4 + 4]));
-            this.m_GiftJobIDList.Add(int.Parse(row[(3 - 1) * 4 + 4]));
-            this.m_GiftJobIDList.Add(int.Parse(row[(4 - 1) * 4 + 4]));
+            this.m_GiftJobIDList.Add(int.Parse(row[(1 - 1) + 4]));
+            this.m_GiftJobIDList.Add(int.Parse(row[(2 - 1) + 4]));
+            this.m_GiftJobIDList.Add(int.Parse(row[(3 - 1) + 4]));
+            this.m_GiftJobIDList.Add(int.Parse(row[(4 - 1) + 4]));
             this.m_GiftJobNum = int.Parse(row[8]);
-            this.m_TwoGiftJobIdList.Add(int.Parse(row[(1 - 1) * 4 + 9]));
-            this.m_TwoGiftJobIdList.Add(int.Parse(row[(2 - 1) * 4 + 9]));
-            this.m_TwoGiftJobIdList.Add(int.Parse(row[(3 - 1) * 4 + 9]));
-            this.m_TwoGiftJobIdList.Add(int.Parse(row[(4 - 1) * 4 + 9]));
+            this.m_TwoGiftJobIdList.Add(int.Parse(row[(1 - 1) + 9]));
+            this.m_TwoGiftJobIdList.Add(int.Parse(row[(2 - 1) + 9]));
+            this.m_TwoGiftJobIdList.Add(int.Parse(row[(3 - 1) + 9]));
+            this.m_TwoGiftJobIdList.Add(int.Parse(row[(4 - 1) + 9]));
             this.m_TwoGiftJobNum = int.Parse(row[13]);
             this.m_GiftTypeList.Add(int.Parse(row[(1 - 1) * 3 + 14]));
             this.m_GiftIDList.Add(int.Parse(row[(1 - 1) * 3 + 15]));
