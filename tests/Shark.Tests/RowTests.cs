@@ -1,4 +1,8 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using Xunit;
 
 namespace Shark.Tests
@@ -35,6 +39,75 @@ namespace Shark.Tests
 			{
 				DataProvider.IsDelayLoad = false;
 			}
+		}
+
+		[Fact]
+		public void DelayedRowParsesOnlyItsIdUntilAnotherColumnIsRead()
+		{
+			DataProvider.IsDelayLoad = true;
+			try
+			{
+				DataInstance<Tab_AreaCode>.Instance.Load("id\tname\tfrontNumber\n5\tNowhere\tnot a number\n");
+				Tab_AreaCode row = DataInstance<Tab_AreaCode>.Instance.GetDataById(5);
+
+				Assert.Equal(5, row.Id);
+				Assert.Throws<FormatException>(() => row.Name);
+			}
+			finally
+			{
+				DataProvider.IsDelayLoad = false;
+			}
+		}
+
+		/// <summary>
+		/// Every table class with columns, loaded from the same numbered row eagerly and delayed,
+		/// gives the same value in every public property.
+		/// </summary>
+		[Fact]
+		public void DelayedAndEagerLoadsAgreeInEveryTable()
+		{
+			List<Type> tables = typeof(DataProvider).Assembly.GetTypes()
+				.Where(type => typeof(IDataUnit).IsAssignableFrom(type) && type.IsClass
+					&& !typeof(IdDataUnit).IsAssignableFrom(type))
+				.ToList();
+			Assert.Equal(96, tables.Count);
+			string table = NumberedTable(200);
+
+			foreach (Type type in tables)
+			{
+				string eager = Describe(LoadRow(type, table, false));
+				string delayed = Describe(LoadRow(type, table, true));
+				Assert.True(eager == delayed, type.Name + "\neager:   " + eager + "\ndelayed: " + delayed);
+			}
+		}
+
+		static object LoadRow(Type type, string table, bool delayLoad)
+		{
+			object store = typeof(DataInstance<>).MakeGenericType(type).GetProperty("Instance").GetValue(null);
+			DataProvider.IsDelayLoad = delayLoad;
+			try
+			{
+				store.GetType().GetMethod("Load").Invoke(store, new object[] { table });
+			}
+			finally
+			{
+				DataProvider.IsDelayLoad = false;
+			}
+			return store.GetType().GetMethod("GetDataById").Invoke(store, new object[] { 0 });
+		}
+
+		static string Describe(object row)
+		{
+			return string.Join("; ", row.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
+				.Where(property => property.GetIndexParameters().Length == 0)
+				.Select(property => property.Name + "=" + DescribeValue(property.GetValue(row))));
+		}
+
+		static string DescribeValue(object value)
+		{
+			if (value is IEnumerable && !(value is string))
+				return "[" + string.Join(",", ((IEnumerable)value).Cast<object>().Select(DescribeValue)) + "]";
+			return Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
 		}
 	}
 }
