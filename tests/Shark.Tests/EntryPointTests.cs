@@ -98,7 +98,7 @@ namespace Shark.Tests
 				DataProvider.Instance.HasLoadServerListConfig = false;
 				reader.Files["Server/ServerConfigList.txt"] = "id\tname\nEast\t12\n";
 				// The list is loaded again after the guarded load, and that load is not guarded.
-				Record.Exception(() => DataProvider.Instance.Init(reader.Read));
+				Assert.Throws<FormatException>(() => DataProvider.Instance.Init(reader.Read));
 				Assert.True(DataProvider.Instance.HasLoadServerListConfig);
 				Assert.Single(log);
 				Assert.StartsWith("LoadData ServerConfigList Error : ", log[0]);
