@@ -16,12 +16,12 @@ namespace Shark.Tests
 		public void ClientInitLoadsTheClientTablesInACoroutine()
 		{
 			TableReader reader = new TableReader();
-			reader.Files["Client/AreaCode.txt"] = "id\tname\tfrontNumber\n33\tFrance\t33\n";
+			reader.Files["Client/AreaCode.txt"] = "id\tname\tfrontNumber\n81\tJapan\t81\n";
 			int finished = 0;
 
 			DataProvider.Instance.ClientInit(reader.Read, new MonoBehaviour(), () => finished++);
 
-			Assert.Equal("France", DataInstance<Tab_AreaCode>.Instance.GetDataById(33).Name);
+			Assert.Equal("Japan", DataInstance<Tab_AreaCode>.Instance.GetDataById(81).Name);
 			// Once at the end of LoadClientTxt and once a frame later in the coroutine.
 			Assert.Equal(2, finished);
 		}
@@ -30,7 +30,7 @@ namespace Shark.Tests
 		public void EachListInitReadsOnlyItsOwnList()
 		{
 			TableReader client = new TableReader();
-			client.Files["Client/AreaCode.txt"] = AreaCodes;
+			client.Files["Client/AreaCode.txt"] = "id\tname\tfrontNumber\n39\tItaly\t39\n";
 			TableReader publicTables = new TableReader();
 			publicTables.Files["Public/SoulPowerDecompose.txt"] = "id\tmoneyType\tmoneyCost\n4\t1\t20\n";
 			TableReader preGame = new TableReader();
@@ -41,7 +41,7 @@ namespace Shark.Tests
 			int finished = 0;
 
 			DataProvider.Instance.ClientTxtInit(client.Read, () => finished++);
-			Assert.Equal(86, DataInstance<Tab_AreaCode>.Instance.GetDataById(86).FrontNumber);
+			Assert.Equal("Italy", DataInstance<Tab_AreaCode>.Instance.GetDataById(39).Name);
 			DataProvider.Instance.PublicTxtInit(publicTables.Read, () => finished++);
 			Assert.Equal(20, DataInstance<Tab_SoulPowerDecompose>.Instance.GetDataById(4).MoneyCost);
 			DataProvider.Instance.PreGameTxtInit(preGame.Read, () => finished++);
