@@ -10,8 +10,6 @@ namespace Shark.Tests
 	[Collection("DataProvider")]
 	public class EntryPointTests
 	{
-		const string AreaCodes = "id\tname\tfrontNumber\n86\tChina\t86\n";
-
 		[Fact]
 		public void ClientInitLoadsTheClientTablesInACoroutine()
 		{
@@ -114,7 +112,7 @@ namespace Shark.Tests
 		[Fact]
 		public void ReaderFailureIsLoggedAndTheLoadGoesOn()
 		{
-			DataInstance<Tab_AreaCode>.Instance.Load(AreaCodes);
+			DataInstance<Tab_AreaCode>.Instance.Load("id\tname\tfrontNumber\n86\tChina\t86\n");
 			List<string> log = new List<string>();
 			DataProvider.Instance.logHandler = (format, p) => log.Add(string.Format(format, p));
 			try
