@@ -338,18 +338,17 @@ namespace Shark
                 try
                 {
                     // A parse failure here is caught and logged rather than thrown, so one
-                    // malformed server list does not stop the caller's load sequence at this
-                    // point. Execution then continues to the unconditional Load below.
+                    // malformed server list does not stop the caller's load sequence.
                     container.Load(data);
                 }
                 catch (Exception ex)
                 {
                     Log("LoadData ServerConfigList Error : {0}", ex.Message);
                 }
+                return;
             }
 
-            // Every table that made it past the empty check is handed to its container here,
-            // including the server list after the branch above.
+            // Every other table that made it past the empty check is handed to its container here.
             container.Load(data);
         }
 
