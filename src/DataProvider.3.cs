@@ -3,7 +3,8 @@
  * completion through readFinishDelegate. LoadAllClientData is the coroutine entry point. It calls
  * LoadClientTxt, which makes one LoadData call per table in a fixed order, passing that table
  * type's shared DataInstance singleton and its file path, and then invokes readFinishDelegate.
- * Control then returns to the coroutine, which waits one frame and invokes readFinishDelegate.
+ * The coroutine holds the caller's callback back during that call, waits one frame and then
+ * invokes readFinishDelegate, so the callback runs once.
  * Every table call completes before any frame boundary, and readFinishDelegate must be assigned
  * before either method runs.
  */
@@ -26,7 +27,12 @@ namespace Shark
             // This call runs synchronously inside the first MoveNext step, so the frame that
             // starts loading does not end until the last table call returns. If anything in it
             // throws, neither the yield nor the callback below is reached.
+            // LoadClientTxt ends by invoking readFinishDelegate, so the caller's callback is held
+            // back while it runs and is invoked once, after the frame wait below.
+            ReadFinishDelegate onFinish = readFinishDelegate;
+            readFinishDelegate = delegate { };
             LoadClientTxt();
+            readFinishDelegate = onFinish;
             // Unity's coroutine scheduler treats a yielded value it does not recognise, such as
             // this boxed integer, as a request to resume on the next frame. The callback below
             // therefore fires one frame after loading finishes rather than in the same frame.
@@ -193,9 +199,9 @@ namespace Shark
             LoadData<Tab_YingYanItem>(DataInstance<Tab_YingYanItem>.Instance, "Client/YingYanItem.txt");
             // This line is reached only after every LoadData call above has returned without
             // throwing. An exception from any one of them stops the remaining tables from loading
-            // and skips this callback. A null readFinishDelegate throws here, as it does in the
-            // coroutine. When LoadClientTxt is called directly rather than through the coroutine,
-            // this invocation still happens, with no frame delay.
+            // and skips this callback. A null readFinishDelegate throws here. When LoadClientTxt is
+            // called directly, this is the caller's callback, with no frame delay; through the
+            // coroutine it is a placeholder, and the coroutine invokes the callback a frame later.
             readFinishDelegate();
         }
     }
