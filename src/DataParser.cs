@@ -8,6 +8,7 @@
  */
 using System;               // Exception
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -30,11 +31,11 @@ namespace Shark
 			{
 				if (false == string.IsNullOrEmpty(row[colName]))
 				{
-					// Convert.ChangeType parses with the current culture, so reading "3.5" as
-					// float depends on the decimal separator. For bool it accepts "True" or
+					// Convert.ChangeType parses with the invariant culture, so "3.5" reads as a
+					// decimal point whatever the machine's culture. For bool it accepts "True" or
 					// "false" in any case, unlike Parsebool. An unsupported T or bad text throws
 					// and is caught below.
-					val = (T)System.Convert.ChangeType( row[colName], typeof(T) );
+					val = (T)System.Convert.ChangeType( row[colName], typeof(T), CultureInfo.InvariantCulture );
 				}
 			}
 			catch (System.Exception e)
@@ -84,7 +85,7 @@ namespace Shark
 			{
 				if (false == string.IsNullOrEmpty(row[col]))
 				{
-					val = (T)System.Convert.ChangeType( row[col], typeof(T) );
+					val = (T)System.Convert.ChangeType( row[col], typeof(T), CultureInfo.InvariantCulture );
 				}
 			}
 			catch (System.Exception e)
@@ -175,7 +176,7 @@ namespace Shark
 			{
 				if (false == string.IsNullOrEmpty(row[colName]))
 				{
-					val = (float)System.Convert.ToDouble(row[colName]);
+					val = (float)System.Convert.ToDouble(row[colName], CultureInfo.InvariantCulture);
 				}
 			}
 			catch (System.Exception e)
@@ -324,7 +325,7 @@ namespace Shark
 			{
 				if (false == string.IsNullOrEmpty(row[col]))
 				{
-					val = (float)System.Convert.ToDouble(row[col]);
+					val = (float)System.Convert.ToDouble(row[col], CultureInfo.InvariantCulture);
 				}
 			}
 			catch (System.Exception e)

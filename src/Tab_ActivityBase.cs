@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 
 
 namespace Shark
@@ -829,10 +830,10 @@ namespace Shark
 				m_ShowLevel = System.Convert.ToInt32(args[41]);
 				m_SearchType = System.Convert.ToInt32(args[42]);
 				m_RechargeJudgment = System.Convert.ToInt32(args[43]);
-				// Convert.ToSingle(string) reads the decimal separator from the current culture,
-				// so the same text can parse differently on machines with other locale settings.
-				m_TargetNpcPosX = System.Convert.ToSingle(args[44]);
-				m_TargetNpcPosZ = System.Convert.ToSingle(args[45]);
+				// Convert.ToSingle reads the decimal separator from the invariant culture, so the
+				// same text parses the same on machines with other locale settings.
+				m_TargetNpcPosX = System.Convert.ToSingle(args[44], CultureInfo.InvariantCulture);
+				m_TargetNpcPosZ = System.Convert.ToSingle(args[45], CultureInfo.InvariantCulture);
 				m_TargetNpcSceneID = System.Convert.ToInt32(args[46]);
 				m_TargetNpcDataID = System.Convert.ToInt32(args[47]);
 				m_MissionID = System.Convert.ToInt32(args[48]);
@@ -957,8 +958,8 @@ namespace Shark
 				m_ShowLevel = System.Convert.ToInt32(args[41]);
 				m_SearchType = System.Convert.ToInt32(args[42]);
 				m_RechargeJudgment = System.Convert.ToInt32(args[43]);
-				m_TargetNpcPosX = System.Convert.ToSingle(args[44]);
-				m_TargetNpcPosZ = System.Convert.ToSingle(args[45]);
+				m_TargetNpcPosX = System.Convert.ToSingle(args[44], CultureInfo.InvariantCulture);
+				m_TargetNpcPosZ = System.Convert.ToSingle(args[45], CultureInfo.InvariantCulture);
 				m_TargetNpcSceneID = System.Convert.ToInt32(args[46]);
 				m_TargetNpcDataID = System.Convert.ToInt32(args[47]);
 				m_MissionID = System.Convert.ToInt32(args[48]);

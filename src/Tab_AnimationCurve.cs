@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using Common;
 using UnityEngine;
 using Shark;
@@ -99,25 +100,25 @@ public class Tab_AnimationCurve : IDataUnit {
 			// Columns are read in groups of four: time, speedx, speedy, speedz. For keyframe k (0
 			// to 4), time is column 1+4k, so the third keyframe's time is column 9.
 			this.m_TimeList.Add(int.Parse(values[1]));
-			this.m_SpeedXList.Add(float.Parse(values[2]));
-			this.m_SpeedYList.Add(float.Parse(values[3]));
-			this.m_SpeedZList.Add(float.Parse(values[4]));
+			this.m_SpeedXList.Add(float.Parse(values[2], CultureInfo.InvariantCulture));
+			this.m_SpeedYList.Add(float.Parse(values[3], CultureInfo.InvariantCulture));
+			this.m_SpeedZList.Add(float.Parse(values[4], CultureInfo.InvariantCulture));
 			this.m_TimeList.Add(int.Parse(values[5]));
-			this.m_SpeedXList.Add(float.Parse(values[6]));
-			this.m_SpeedYList.Add(float.Parse(values[7]));
-			this.m_SpeedZList.Add(float.Parse(values[8]));
+			this.m_SpeedXList.Add(float.Parse(values[6], CultureInfo.InvariantCulture));
+			this.m_SpeedYList.Add(float.Parse(values[7], CultureInfo.InvariantCulture));
+			this.m_SpeedZList.Add(float.Parse(values[8], CultureInfo.InvariantCulture));
 			this.m_TimeList.Add(int.Parse(values[9]));
-			this.m_SpeedXList.Add(float.Parse(values[10]));
-			this.m_SpeedYList.Add(float.Parse(values[11]));
-			this.m_SpeedZList.Add(float.Parse(values[12]));
+			this.m_SpeedXList.Add(float.Parse(values[10], CultureInfo.InvariantCulture));
+			this.m_SpeedYList.Add(float.Parse(values[11], CultureInfo.InvariantCulture));
+			this.m_SpeedZList.Add(float.Parse(values[12], CultureInfo.InvariantCulture));
 			this.m_TimeList.Add(int.Parse(values[13]));
-			this.m_SpeedXList.Add(float.Parse(values[14]));
-			this.m_SpeedYList.Add(float.Parse(values[15]));
-			this.m_SpeedZList.Add(float.Parse(values[16]));
+			this.m_SpeedXList.Add(float.Parse(values[14], CultureInfo.InvariantCulture));
+			this.m_SpeedYList.Add(float.Parse(values[15], CultureInfo.InvariantCulture));
+			this.m_SpeedZList.Add(float.Parse(values[16], CultureInfo.InvariantCulture));
 			this.m_TimeList.Add(int.Parse(values[17]));
-			this.m_SpeedXList.Add(float.Parse(values[18]));
-			this.m_SpeedYList.Add(float.Parse(values[19]));
-			this.m_SpeedZList.Add(float.Parse(values[20]));
+			this.m_SpeedXList.Add(float.Parse(values[18], CultureInfo.InvariantCulture));
+			this.m_SpeedYList.Add(float.Parse(values[19], CultureInfo.InvariantCulture));
+			this.m_SpeedZList.Add(float.Parse(values[20], CultureInfo.InvariantCulture));
 			this.mIsInit = true;
 		}
 	}
@@ -134,25 +135,25 @@ public class Tab_AnimationCurve : IDataUnit {
 		string[] values = this.dataRow.Split(new char[]{'\t'});
 		
 		this.m_TimeList.Add(int.Parse(values[1]));
-		this.m_SpeedXList.Add(float.Parse(values[2]));
-		this.m_SpeedYList.Add(float.Parse(values[3]));
-		this.m_SpeedZList.Add(float.Parse(values[4]));
+		this.m_SpeedXList.Add(float.Parse(values[2], CultureInfo.InvariantCulture));
+		this.m_SpeedYList.Add(float.Parse(values[3], CultureInfo.InvariantCulture));
+		this.m_SpeedZList.Add(float.Parse(values[4], CultureInfo.InvariantCulture));
 		this.m_TimeList.Add(int.Parse(values[5]));
-		this.m_SpeedXList.Add(float.Parse(values[6]));
-		this.m_SpeedYList.Add(float.Parse(values[7]));
-		this.m_SpeedZList.Add(float.Parse(values[8]));
+		this.m_SpeedXList.Add(float.Parse(values[6], CultureInfo.InvariantCulture));
+		this.m_SpeedYList.Add(float.Parse(values[7], CultureInfo.InvariantCulture));
+		this.m_SpeedZList.Add(float.Parse(values[8], CultureInfo.InvariantCulture));
 		this.m_TimeList.Add(int.Parse(values[9]));
-		this.m_SpeedXList.Add(float.Parse(values[10]));
-		this.m_SpeedYList.Add(float.Parse(values[11]));
-		this.m_SpeedZList.Add(float.Parse(values[12]));
+		this.m_SpeedXList.Add(float.Parse(values[10], CultureInfo.InvariantCulture));
+		this.m_SpeedYList.Add(float.Parse(values[11], CultureInfo.InvariantCulture));
+		this.m_SpeedZList.Add(float.Parse(values[12], CultureInfo.InvariantCulture));
 		this.m_TimeList.Add(int.Parse(values[13]));
-		this.m_SpeedXList.Add(float.Parse(values[14]));
-		this.m_SpeedYList.Add(float.Parse(values[15]));
-		this.m_SpeedZList.Add(float.Parse(values[16]));
+		this.m_SpeedXList.Add(float.Parse(values[14], CultureInfo.InvariantCulture));
+		this.m_SpeedYList.Add(float.Parse(values[15], CultureInfo.InvariantCulture));
+		this.m_SpeedZList.Add(float.Parse(values[16], CultureInfo.InvariantCulture));
 		this.m_TimeList.Add(int.Parse(values[17]));
-		this.m_SpeedXList.Add(float.Parse(values[18]));
-		this.m_SpeedYList.Add(float.Parse(values[19]));
-		this.m_SpeedZList.Add(float.Parse(values[20]));
+		this.m_SpeedXList.Add(float.Parse(values[18], CultureInfo.InvariantCulture));
+		this.m_SpeedYList.Add(float.Parse(values[19], CultureInfo.InvariantCulture));
+		this.m_SpeedZList.Add(float.Parse(values[20], CultureInfo.InvariantCulture));
 		this.mIsInit = true;
 		// Releases the row string once parsed, since every field now holds its value.
 		this.dataRow = string.Empty;

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using Common;
 using UnityEngine;
 using Shark;
@@ -86,11 +87,10 @@ public class Tab_Bullet : IDataUnit {
 			
 			this.m_Id = int.Parse(values[0]);
 			this.m_EffectId = int.Parse(values[1]);
-			// float.Parse uses the current culture, so a comma-decimal culture reads "1.5"
-			// differently or fails.
-			this.m_Duration = float.Parse(values[2]);
-			this.m_Delay = float.Parse(values[3]);
-			this.m_HeightRefix = float.Parse(values[4]);
+			// float.Parse uses the invariant culture, so "1.5" reads the same under any culture.
+			this.m_Duration = float.Parse(values[2], CultureInfo.InvariantCulture);
+			this.m_Delay = float.Parse(values[3], CultureInfo.InvariantCulture);
+			this.m_HeightRefix = float.Parse(values[4], CultureInfo.InvariantCulture);
 			this.mIsInit = true;
 		}
 	}
@@ -107,9 +107,9 @@ public class Tab_Bullet : IDataUnit {
 		string[] values = this.dataRow.Split(new char[]{'\t'});
 		
 		this.m_EffectId = int.Parse(values[1]);
-		this.m_Duration = float.Parse(values[2]);
-		this.m_Delay = float.Parse(values[3]);
-		this.m_HeightRefix = float.Parse(values[4]);
+		this.m_Duration = float.Parse(values[2], CultureInfo.InvariantCulture);
+		this.m_Delay = float.Parse(values[3], CultureInfo.InvariantCulture);
+		this.m_HeightRefix = float.Parse(values[4], CultureInfo.InvariantCulture);
 		this.mIsInit = true;
 		this.dataRow = string.Empty;
 	}

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using Common;
 using UnityEngine;
 using Shark;
@@ -67,14 +68,14 @@ public class Tab_CameraEffect : IDataUnit {
 			this.m_Type = int.Parse(values[1]);
 			// Columns 2 to 9 map to ParamList indices 0 to 7. For example, param3 is column 4 and
 			// ParamList[2].
-			this.m_ParamList.Add(float.Parse(values[2]));
-			this.m_ParamList.Add(float.Parse(values[3]));
-			this.m_ParamList.Add(float.Parse(values[4]));
-			this.m_ParamList.Add(float.Parse(values[5]));
-			this.m_ParamList.Add(float.Parse(values[6]));
-			this.m_ParamList.Add(float.Parse(values[7]));
-			this.m_ParamList.Add(float.Parse(values[8]));
-			this.m_ParamList.Add(float.Parse(values[9]));
+			this.m_ParamList.Add(float.Parse(values[2], CultureInfo.InvariantCulture));
+			this.m_ParamList.Add(float.Parse(values[3], CultureInfo.InvariantCulture));
+			this.m_ParamList.Add(float.Parse(values[4], CultureInfo.InvariantCulture));
+			this.m_ParamList.Add(float.Parse(values[5], CultureInfo.InvariantCulture));
+			this.m_ParamList.Add(float.Parse(values[6], CultureInfo.InvariantCulture));
+			this.m_ParamList.Add(float.Parse(values[7], CultureInfo.InvariantCulture));
+			this.m_ParamList.Add(float.Parse(values[8], CultureInfo.InvariantCulture));
+			this.m_ParamList.Add(float.Parse(values[9], CultureInfo.InvariantCulture));
 			this.mIsInit = true;
 		}
 	}
@@ -91,14 +92,14 @@ public class Tab_CameraEffect : IDataUnit {
 		string[] values = this.dataRow.Split(new char[]{'\t'});
 		
 		this.m_Type = int.Parse(values[1]);
-		this.m_ParamList.Add(float.Parse(values[2]));
-		this.m_ParamList.Add(float.Parse(values[3]));
-		this.m_ParamList.Add(float.Parse(values[4]));
-		this.m_ParamList.Add(float.Parse(values[5]));
-		this.m_ParamList.Add(float.Parse(values[6]));
-		this.m_ParamList.Add(float.Parse(values[7]));
-		this.m_ParamList.Add(float.Parse(values[8]));
-		this.m_ParamList.Add(float.Parse(values[9]));
+		this.m_ParamList.Add(float.Parse(values[2], CultureInfo.InvariantCulture));
+		this.m_ParamList.Add(float.Parse(values[3], CultureInfo.InvariantCulture));
+		this.m_ParamList.Add(float.Parse(values[4], CultureInfo.InvariantCulture));
+		this.m_ParamList.Add(float.Parse(values[5], CultureInfo.InvariantCulture));
+		this.m_ParamList.Add(float.Parse(values[6], CultureInfo.InvariantCulture));
+		this.m_ParamList.Add(float.Parse(values[7], CultureInfo.InvariantCulture));
+		this.m_ParamList.Add(float.Parse(values[8], CultureInfo.InvariantCulture));
+		this.m_ParamList.Add(float.Parse(values[9], CultureInfo.InvariantCulture));
 		this.mIsInit = true;
 		this.dataRow = string.Empty;
 	}

@@ -2,6 +2,7 @@ namespace Shark
 {
     using System;
     using System.Collections.Generic;
+    using System.Globalization;
 
     /// <summary>
     /// One tower floor record from a 44-column tab-separated row: names, rewards, up to five
@@ -339,26 +340,23 @@ namespace Shark
 				m_MonsterIDList.Add(int.Parse(fields[8])); // int
 				m_MonsterPosXList.Add(int.Parse(fields[9])); // int
 				m_MonsterPosZList.Add(int.Parse(fields[10])); // int
-				m_MonsterRotationList.Add(float.Parse(fields[11])); // float
+				m_MonsterRotationList.Add(float.Parse(fields[11], CultureInfo.InvariantCulture)); // float
 				m_MonsterIDList.Add(int.Parse(fields[12])); // int
 				m_MonsterPosXList.Add(int.Parse(fields[13])); // int
 				m_MonsterPosZList.Add(int.Parse(fields[14])); // int
-				m_MonsterRotationList.Add(float.Parse(fields[15])); // float
+				m_MonsterRotationList.Add(float.Parse(fields[15], CultureInfo.InvariantCulture)); // float
 				m_MonsterIDList.Add(int.Parse(fields[16])); // int
 				m_MonsterPosXList.Add(int.Parse(fields[17])); // int
 				m_MonsterPosZList.Add(int.Parse(fields[18])); // int
-				m_MonsterRotationList.Add(float.Parse(fields[19])); // float
+				m_MonsterRotationList.Add(float.Parse(fields[19], CultureInfo.InvariantCulture)); // float
 				m_MonsterIDList.Add(int.Parse(fields[20])); // int
 				m_MonsterPosXList.Add(int.Parse(fields[21])); // int
 				m_MonsterPosZList.Add(int.Parse(fields[22])); // int
-				// The last two rotation columns go through int.Parse, so a value with a decimal
-				// part in columns 23 or 27 throws FormatException even though columns 11, 15 and
-				// 19 accept one.
-				m_MonsterRotationList.Add(int.Parse(fields[23])); // float
+				m_MonsterRotationList.Add(float.Parse(fields[23], CultureInfo.InvariantCulture)); // float
 				m_MonsterIDList.Add(int.Parse(fields[24])); // int
 				m_MonsterPosXList.Add(int.Parse(fields[25])); // int
 				m_MonsterPosZList.Add(int.Parse(fields[26])); // int
-				m_MonsterRotationList.Add(int.Parse(fields[27])); // float
+				m_MonsterRotationList.Add(float.Parse(fields[27], CultureInfo.InvariantCulture)); // float
 				m_RecommendPower = int.Parse(fields[28]); // int
 				// Any casing of "true" gives true; every other text, including an empty column,
 				// gives false.
@@ -405,23 +403,23 @@ namespace Shark
 			m_MonsterIDList.Add(int.Parse(fields[8])); // int
 			m_MonsterPosXList.Add(int.Parse(fields[9])); // int
 			m_MonsterPosZList.Add(int.Parse(fields[10])); // int
-			m_MonsterRotationList.Add(float.Parse(fields[11])); // float
+			m_MonsterRotationList.Add(float.Parse(fields[11], CultureInfo.InvariantCulture)); // float
 			m_MonsterIDList.Add(int.Parse(fields[12])); // int
 			m_MonsterPosXList.Add(int.Parse(fields[13])); // int
 			m_MonsterPosZList.Add(int.Parse(fields[14])); // int
-			m_MonsterRotationList.Add(float.Parse(fields[15])); // float
+			m_MonsterRotationList.Add(float.Parse(fields[15], CultureInfo.InvariantCulture)); // float
 			m_MonsterIDList.Add(int.Parse(fields[16])); // int
 			m_MonsterPosXList.Add(int.Parse(fields[17])); // int
 			m_MonsterPosZList.Add(int.Parse(fields[18])); // int
-			m_MonsterRotationList.Add(float.Parse(fields[19])); // float
+			m_MonsterRotationList.Add(float.Parse(fields[19], CultureInfo.InvariantCulture)); // float
 			m_MonsterIDList.Add(int.Parse(fields[20])); // int
 			m_MonsterPosXList.Add(int.Parse(fields[21])); // int
 			m_MonsterPosZList.Add(int.Parse(fields[22])); // int
-			m_MonsterRotationList.Add(int.Parse(fields[23])); // float
+			m_MonsterRotationList.Add(float.Parse(fields[23], CultureInfo.InvariantCulture)); // float
 			m_MonsterIDList.Add(int.Parse(fields[24])); // int
 			m_MonsterPosXList.Add(int.Parse(fields[25])); // int
 			m_MonsterPosZList.Add(int.Parse(fields[26])); // int
-			m_MonsterRotationList.Add(int.Parse(fields[27])); // float
+			m_MonsterRotationList.Add(float.Parse(fields[27], CultureInfo.InvariantCulture)); // float
 			m_RecommendPower = int.Parse(fields[28]); // int
 			m_IsUnlockRune = fields[29].ToUpper().Equals("TRUE"); // bool
 			m_ConditionType = int.Parse(fields[30]); // int

@@ -1,3 +1,5 @@
+using System.Globalization;
+
 namespace Shark
 {
 	/// <summary>
@@ -780,13 +782,13 @@ namespace Shark
             m_CharModelID = int.Parse(result[3]);
             m_WeapenModelID = int.Parse(result[4]);
             m_TaoZhuangCharModelID = int.Parse(result[5]);
-            // float.Parse uses the current culture. Under a culture with a comma decimal
-            // separator, a value such as "1.5" fails to parse or is read differently. The same
-            // holds for every float column below.
-            m_CharOffsetX = float.Parse(result[6]);
-            m_CharOffsetY = float.Parse(result[7]);
-            m_CharOffsetZ = float.Parse(result[8]);
-            m_CharRotateY = float.Parse(result[9]);
+            // float.Parse uses the invariant culture, so under a culture with a comma decimal
+            // separator a value such as "1.5" still reads as 1.5. The same holds for every float
+            // column below.
+            m_CharOffsetX = float.Parse(result[6], CultureInfo.InvariantCulture);
+            m_CharOffsetY = float.Parse(result[7], CultureInfo.InvariantCulture);
+            m_CharOffsetZ = float.Parse(result[8], CultureInfo.InvariantCulture);
+            m_CharRotateY = float.Parse(result[9], CultureInfo.InvariantCulture);
             // Text columns are stored as they appear, with no trimming or parsing. An empty column
             // becomes an empty string, never null.
             m_ScenePath = result[10];
@@ -794,24 +796,24 @@ namespace Shark
             m_ShowAniID = int.Parse(result[12]);
             m_LoginAnimID = int.Parse(result[13]);
             m_LoginIdleAnimID = int.Parse(result[14]);
-            m_SelectFarCameraOffsetX = float.Parse(result[15]);
-            m_SelectFarCameraOffsetY = float.Parse(result[16]);
-            m_SelectFarCameraOffsetZ = float.Parse(result[17]);
-            m_SelectFarCameraRotateX = float.Parse(result[18]);
-            m_SelectFarCameraRotateY = float.Parse(result[19]);
-            m_SelectFarCameraRotateZ = float.Parse(result[20]);
-            m_SelectCloseCameraOffsetX = float.Parse(result[21]);
-            m_SelectCloseCameraOffsetY = float.Parse(result[22]);
-            m_SelectCloseCameraOffsetZ = float.Parse(result[23]);
-            m_SelectCloseCameraRotateX = float.Parse(result[24]);
-            m_SelectCloseCameraRotateY = float.Parse(result[25]);
-            m_SelectCloseCameraRotateZ = float.Parse(result[26]);
-            m_CreateCameraOffsetX = float.Parse(result[27]);
-            m_CreateCameraOffsetY = float.Parse(result[28]);
-            m_CreateCameraOffsetZ = float.Parse(result[29]);
-            m_CreateCameraRotateX = float.Parse(result[30]);
-            m_CreateCameraRotateY = float.Parse(result[31]);
-            m_CreateCameraRotateZ = float.Parse(result[32]);
+            m_SelectFarCameraOffsetX = float.Parse(result[15], CultureInfo.InvariantCulture);
+            m_SelectFarCameraOffsetY = float.Parse(result[16], CultureInfo.InvariantCulture);
+            m_SelectFarCameraOffsetZ = float.Parse(result[17], CultureInfo.InvariantCulture);
+            m_SelectFarCameraRotateX = float.Parse(result[18], CultureInfo.InvariantCulture);
+            m_SelectFarCameraRotateY = float.Parse(result[19], CultureInfo.InvariantCulture);
+            m_SelectFarCameraRotateZ = float.Parse(result[20], CultureInfo.InvariantCulture);
+            m_SelectCloseCameraOffsetX = float.Parse(result[21], CultureInfo.InvariantCulture);
+            m_SelectCloseCameraOffsetY = float.Parse(result[22], CultureInfo.InvariantCulture);
+            m_SelectCloseCameraOffsetZ = float.Parse(result[23], CultureInfo.InvariantCulture);
+            m_SelectCloseCameraRotateX = float.Parse(result[24], CultureInfo.InvariantCulture);
+            m_SelectCloseCameraRotateY = float.Parse(result[25], CultureInfo.InvariantCulture);
+            m_SelectCloseCameraRotateZ = float.Parse(result[26], CultureInfo.InvariantCulture);
+            m_CreateCameraOffsetX = float.Parse(result[27], CultureInfo.InvariantCulture);
+            m_CreateCameraOffsetY = float.Parse(result[28], CultureInfo.InvariantCulture);
+            m_CreateCameraOffsetZ = float.Parse(result[29], CultureInfo.InvariantCulture);
+            m_CreateCameraRotateX = float.Parse(result[30], CultureInfo.InvariantCulture);
+            m_CreateCameraRotateY = float.Parse(result[31], CultureInfo.InvariantCulture);
+            m_CreateCameraRotateZ = float.Parse(result[32], CultureInfo.InvariantCulture);
             m_BGMusic = int.Parse(result[33]);
             m_CameraBlurAnima = result[34];
             m_BloodCameraBlurAnim = result[35];
@@ -822,22 +824,22 @@ namespace Shark
             m_Cam_BindPoint = result[40];
             m_Cam_XueMaiBindPoint = result[41];
             m_UISpecialHideID = int.Parse(result[42]);
-            m_KFCameraFieldOfView = float.Parse(result[43]);
-            m_KFCameraNearPosY = float.Parse(result[44]);
-            m_KFCameraNearPosZ = float.Parse(result[45]);
-            m_KFCameraNearRotateX = float.Parse(result[46]);
-            m_KFCameraFarPosY = float.Parse(result[47]);
-            m_KFCameraFarPosZ = float.Parse(result[48]);
-            m_KFCameraFarRotateX = float.Parse(result[49]);
-            m_XueMaiCameraNearPosX = float.Parse(result[50]);
-            m_XueMaiCameraNearPosY = float.Parse(result[51]);
-            m_XueMaiCameraNearPosZ = float.Parse(result[52]);
-            m_XueMaiCameraNearRotoX = float.Parse(result[53]);
-            m_XueMaiCameraNearRotoY = float.Parse(result[54]);
-            m_XueMaiCameraNearRotoZ = float.Parse(result[55]);
+            m_KFCameraFieldOfView = float.Parse(result[43], CultureInfo.InvariantCulture);
+            m_KFCameraNearPosY = float.Parse(result[44], CultureInfo.InvariantCulture);
+            m_KFCameraNearPosZ = float.Parse(result[45], CultureInfo.InvariantCulture);
+            m_KFCameraNearRotateX = float.Parse(result[46], CultureInfo.InvariantCulture);
+            m_KFCameraFarPosY = float.Parse(result[47], CultureInfo.InvariantCulture);
+            m_KFCameraFarPosZ = float.Parse(result[48], CultureInfo.InvariantCulture);
+            m_KFCameraFarRotateX = float.Parse(result[49], CultureInfo.InvariantCulture);
+            m_XueMaiCameraNearPosX = float.Parse(result[50], CultureInfo.InvariantCulture);
+            m_XueMaiCameraNearPosY = float.Parse(result[51], CultureInfo.InvariantCulture);
+            m_XueMaiCameraNearPosZ = float.Parse(result[52], CultureInfo.InvariantCulture);
+            m_XueMaiCameraNearRotoX = float.Parse(result[53], CultureInfo.InvariantCulture);
+            m_XueMaiCameraNearRotoY = float.Parse(result[54], CultureInfo.InvariantCulture);
+            m_XueMaiCameraNearRotoZ = float.Parse(result[55], CultureInfo.InvariantCulture);
             m_FaceItemId = int.Parse(result[56]);
             m_FaceNum = int.Parse(result[57]);
-            m_KneadfaceUIPosIndex = float.Parse(result[58]);
+            m_KneadfaceUIPosIndex = float.Parse(result[58], CultureInfo.InvariantCulture);
             m_CreateBloomColor = result[59];
             m_TaoZhuangbtnBg = result[60];
             // Marking the row initialised here stops the getters from running Init. Init would
@@ -871,33 +873,33 @@ namespace Shark
             m_CharModelID = int.Parse(result[3]);
             m_WeapenModelID = int.Parse(result[4]);
             m_TaoZhuangCharModelID = int.Parse(result[5]);
-            m_CharOffsetX = float.Parse(result[6]);
-            m_CharOffsetY = float.Parse(result[7]);
-            m_CharOffsetZ = float.Parse(result[8]);
-            m_CharRotateY = float.Parse(result[9]);
+            m_CharOffsetX = float.Parse(result[6], CultureInfo.InvariantCulture);
+            m_CharOffsetY = float.Parse(result[7], CultureInfo.InvariantCulture);
+            m_CharOffsetZ = float.Parse(result[8], CultureInfo.InvariantCulture);
+            m_CharRotateY = float.Parse(result[9], CultureInfo.InvariantCulture);
             m_ScenePath = result[10];
             m_IdleAniID = int.Parse(result[11]);
             m_ShowAniID = int.Parse(result[12]);
             m_LoginAnimID = int.Parse(result[13]);
             m_LoginIdleAnimID = int.Parse(result[14]);
-            m_SelectFarCameraOffsetX = float.Parse(result[15]);
-            m_SelectFarCameraOffsetY = float.Parse(result[16]);
-            m_SelectFarCameraOffsetZ = float.Parse(result[17]);
-            m_SelectFarCameraRotateX = float.Parse(result[18]);
-            m_SelectFarCameraRotateY = float.Parse(result[19]);
-            m_SelectFarCameraRotateZ = float.Parse(result[20]);
-            m_SelectCloseCameraOffsetX = float.Parse(result[21]);
-            m_SelectCloseCameraOffsetY = float.Parse(result[22]);
-            m_SelectCloseCameraOffsetZ = float.Parse(result[23]);
-            m_SelectCloseCameraRotateX = float.Parse(result[24]);
-            m_SelectCloseCameraRotateY = float.Parse(result[25]);
-            m_SelectCloseCameraRotateZ = float.Parse(result[26]);
-            m_CreateCameraOffsetX = float.Parse(result[27]);
-            m_CreateCameraOffsetY = float.Parse(result[28]);
-            m_CreateCameraOffsetZ = float.Parse(result[29]);
-            m_CreateCameraRotateX = float.Parse(result[30]);
-            m_CreateCameraRotateY = float.Parse(result[31]);
-            m_CreateCameraRotateZ = float.Parse(result[32]);
+            m_SelectFarCameraOffsetX = float.Parse(result[15], CultureInfo.InvariantCulture);
+            m_SelectFarCameraOffsetY = float.Parse(result[16], CultureInfo.InvariantCulture);
+            m_SelectFarCameraOffsetZ = float.Parse(result[17], CultureInfo.InvariantCulture);
+            m_SelectFarCameraRotateX = float.Parse(result[18], CultureInfo.InvariantCulture);
+            m_SelectFarCameraRotateY = float.Parse(result[19], CultureInfo.InvariantCulture);
+            m_SelectFarCameraRotateZ = float.Parse(result[20], CultureInfo.InvariantCulture);
+            m_SelectCloseCameraOffsetX = float.Parse(result[21], CultureInfo.InvariantCulture);
+            m_SelectCloseCameraOffsetY = float.Parse(result[22], CultureInfo.InvariantCulture);
+            m_SelectCloseCameraOffsetZ = float.Parse(result[23], CultureInfo.InvariantCulture);
+            m_SelectCloseCameraRotateX = float.Parse(result[24], CultureInfo.InvariantCulture);
+            m_SelectCloseCameraRotateY = float.Parse(result[25], CultureInfo.InvariantCulture);
+            m_SelectCloseCameraRotateZ = float.Parse(result[26], CultureInfo.InvariantCulture);
+            m_CreateCameraOffsetX = float.Parse(result[27], CultureInfo.InvariantCulture);
+            m_CreateCameraOffsetY = float.Parse(result[28], CultureInfo.InvariantCulture);
+            m_CreateCameraOffsetZ = float.Parse(result[29], CultureInfo.InvariantCulture);
+            m_CreateCameraRotateX = float.Parse(result[30], CultureInfo.InvariantCulture);
+            m_CreateCameraRotateY = float.Parse(result[31], CultureInfo.InvariantCulture);
+            m_CreateCameraRotateZ = float.Parse(result[32], CultureInfo.InvariantCulture);
             m_BGMusic = int.Parse(result[33]);
             m_CameraBlurAnima = result[34];
             m_BloodCameraBlurAnim = result[35];
@@ -908,22 +910,22 @@ namespace Shark
             m_Cam_BindPoint = result[40];
             m_Cam_XueMaiBindPoint = result[41];
             m_UISpecialHideID = int.Parse(result[42]);
-            m_KFCameraFieldOfView = float.Parse(result[43]);
-            m_KFCameraNearPosY = float.Parse(result[44]);
-            m_KFCameraNearPosZ = float.Parse(result[45]);
-            m_KFCameraNearRotateX = float.Parse(result[46]);
-            m_KFCameraFarPosY = float.Parse(result[47]);
-            m_KFCameraFarPosZ = float.Parse(result[48]);
-            m_KFCameraFarRotateX = float.Parse(result[49]);
-            m_XueMaiCameraNearPosX = float.Parse(result[50]);
-            m_XueMaiCameraNearPosY = float.Parse(result[51]);
-            m_XueMaiCameraNearPosZ = float.Parse(result[52]);
-            m_XueMaiCameraNearRotoX = float.Parse(result[53]);
-            m_XueMaiCameraNearRotoY = float.Parse(result[54]);
-            m_XueMaiCameraNearRotoZ = float.Parse(result[55]);
+            m_KFCameraFieldOfView = float.Parse(result[43], CultureInfo.InvariantCulture);
+            m_KFCameraNearPosY = float.Parse(result[44], CultureInfo.InvariantCulture);
+            m_KFCameraNearPosZ = float.Parse(result[45], CultureInfo.InvariantCulture);
+            m_KFCameraNearRotateX = float.Parse(result[46], CultureInfo.InvariantCulture);
+            m_KFCameraFarPosY = float.Parse(result[47], CultureInfo.InvariantCulture);
+            m_KFCameraFarPosZ = float.Parse(result[48], CultureInfo.InvariantCulture);
+            m_KFCameraFarRotateX = float.Parse(result[49], CultureInfo.InvariantCulture);
+            m_XueMaiCameraNearPosX = float.Parse(result[50], CultureInfo.InvariantCulture);
+            m_XueMaiCameraNearPosY = float.Parse(result[51], CultureInfo.InvariantCulture);
+            m_XueMaiCameraNearPosZ = float.Parse(result[52], CultureInfo.InvariantCulture);
+            m_XueMaiCameraNearRotoX = float.Parse(result[53], CultureInfo.InvariantCulture);
+            m_XueMaiCameraNearRotoY = float.Parse(result[54], CultureInfo.InvariantCulture);
+            m_XueMaiCameraNearRotoZ = float.Parse(result[55], CultureInfo.InvariantCulture);
             m_FaceItemId = int.Parse(result[56]);
             m_FaceNum = int.Parse(result[57]);
-            m_KneadfaceUIPosIndex = float.Parse(result[58]);
+            m_KneadfaceUIPosIndex = float.Parse(result[58], CultureInfo.InvariantCulture);
             m_CreateBloomColor = result[59];
             m_TaoZhuangbtnBg = result[60];
         // The flag is set only after every column has parsed. If a parse throws, mIsInit stays

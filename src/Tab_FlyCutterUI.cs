@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -156,9 +157,9 @@ namespace Shark
 			m_Level=Int32.Parse(temp[index++]);
 			m_TimeLinit=Int32.Parse(temp[index++]);
 			m_KnifeNum=Int32.Parse(temp[index++]);
-			// float.Parse uses the current culture, so a decimal separator in the table must match
-			// the running culture.
-			m_KnifeFlyTime=float.Parse(temp[index++]);
+			// float.Parse uses the invariant culture, so the table's decimal point reads the same
+			// under any running culture.
+			m_KnifeFlyTime=float.Parse(temp[index++], CultureInfo.InvariantCulture);
 			m_BombAniNameList.Add(temp[index++]);
 			m_BombAniNameList.Add(temp[index++]);
 			m_BombAniNameList.Add(temp[index++]);
@@ -189,7 +190,7 @@ namespace Shark
 		    int index = 1;
 						m_TimeLinit=Int32.Parse(temp[index++]);
 			m_KnifeNum=Int32.Parse(temp[index++]);
-			m_KnifeFlyTime=float.Parse(temp[index++]);
+			m_KnifeFlyTime=float.Parse(temp[index++], CultureInfo.InvariantCulture);
 			m_BombAniNameList.Add(temp[index++]);
 			m_BombAniNameList.Add(temp[index++]);
 			m_BombAniNameList.Add(temp[index++]);

@@ -1,3 +1,5 @@
+using System.Globalization;
+
 namespace Shark
 {
 /// <summary>
@@ -385,9 +387,9 @@ public class Tab_PassiveSkillBase : IDataUnit
 				m_SoundId = int.Parse( vals[34] );
 				m_Priority = int.Parse( vals[35] );
 				m_IsBroadCast = vals[36].ToUpper().Equals("TRUE");
-				// float.Parse uses the current culture, so a decimal point may fail to parse under
-				// cultures that use a comma.
-				m_ContiueTime = float.Parse( vals[37] );
+				// float.Parse uses the invariant culture, so a decimal point parses under cultures
+				// that use a comma as well.
+				m_ContiueTime = float.Parse( vals[37], CultureInfo.InvariantCulture );
 			mIsInit = true;
 		}
 	}
@@ -442,7 +444,7 @@ public class Tab_PassiveSkillBase : IDataUnit
 		m_SoundId = int.Parse( vals[34] );
 		m_Priority = int.Parse( vals[35] );
 		m_IsBroadCast = vals[36].ToUpper().Equals("TRUE");
-		m_ContiueTime = float.Parse( vals[37] );
+		m_ContiueTime = float.Parse( vals[37], CultureInfo.InvariantCulture );
 		mIsInit = true;
 		dataRow = string.Empty;
 	}

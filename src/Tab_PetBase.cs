@@ -1,3 +1,5 @@
+using System.Globalization;
+
 namespace Shark
 {
 /// <summary>
@@ -184,8 +186,8 @@ public class Tab_PetBase : IDataUnit
 				m_Step = int.Parse( vals[2] );
 				m_StepSprite = vals[3];
 				m_Exp = int.Parse( vals[4] );
-				// float.Parse depends on the current culture's decimal separator.
-				m_Speed = float.Parse( vals[5] );
+				// float.Parse uses the invariant culture's decimal point, whatever the current culture.
+				m_Speed = float.Parse( vals[5], CultureInfo.InvariantCulture );
 				m_ItemID = int.Parse( vals[6] );
 				m_MoneyType = int.Parse( vals[7] );
 				m_QuickItemCount = int.Parse( vals[8] );
@@ -243,7 +245,7 @@ public class Tab_PetBase : IDataUnit
 		m_Step = int.Parse( vals[2] );
 		m_StepSprite = vals[3];
 		m_Exp = int.Parse( vals[4] );
-		m_Speed = float.Parse( vals[5] );
+		m_Speed = float.Parse( vals[5], CultureInfo.InvariantCulture );
 		m_ItemID = int.Parse( vals[6] );
 		m_MoneyType = int.Parse( vals[7] );
 		m_QuickItemCount = int.Parse( vals[8] );

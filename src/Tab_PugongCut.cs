@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -48,10 +49,10 @@ namespace Shark
 				
 				m_Id = int.Parse(ss[0]);
 				// The list starts empty, so it ends with exactly three entries. float.Parse
-				// follows the current culture's decimal separator.
-				m_StepTimeList.Add(float.Parse(ss[1]));
-				m_StepTimeList.Add(float.Parse(ss[2]));
-				m_StepTimeList.Add(float.Parse(ss[3]));
+				// uses the invariant culture's decimal point.
+				m_StepTimeList.Add(float.Parse(ss[1], CultureInfo.InvariantCulture));
+				m_StepTimeList.Add(float.Parse(ss[2], CultureInfo.InvariantCulture));
+				m_StepTimeList.Add(float.Parse(ss[3], CultureInfo.InvariantCulture));
 				
 				mIsInit = true;
 			}
@@ -70,9 +71,9 @@ namespace Shark
 		{
 			string[] ss = dataRow.Split('\t');
 
-			m_StepTimeList.Add(float.Parse(ss[1]));
-			m_StepTimeList.Add(float.Parse(ss[2]));
-			m_StepTimeList.Add(float.Parse(ss[3]));
+			m_StepTimeList.Add(float.Parse(ss[1], CultureInfo.InvariantCulture));
+			m_StepTimeList.Add(float.Parse(ss[2], CultureInfo.InvariantCulture));
+			m_StepTimeList.Add(float.Parse(ss[3], CultureInfo.InvariantCulture));
 
 			mIsInit = true;
 			dataRow = string.Empty;

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using UnityEngine;
 
 
@@ -680,19 +681,19 @@ namespace Shark
 				m_RewardItemNumList.Add(int.Parse(fields[18]));
 				m_BigFake = fields[19];
 				m_TitleIconName = fields[20];
-				// float.Parse follows the current culture, so a locale that uses a comma as the
-				// decimal mark can misread values such as "1.5".
-				m_TitleIconPositionX = float.Parse(fields[21]);
-				m_TitleIconPositionY = float.Parse(fields[22]);
-				m_TitleIconPositionZ = float.Parse(fields[23]);
+				// float.Parse uses the invariant culture, so a locale that uses a comma as the
+				// decimal mark still reads values such as "1.5" correctly.
+				m_TitleIconPositionX = float.Parse(fields[21], CultureInfo.InvariantCulture);
+				m_TitleIconPositionY = float.Parse(fields[22], CultureInfo.InvariantCulture);
+				m_TitleIconPositionZ = float.Parse(fields[23], CultureInfo.InvariantCulture);
 				m_DescIconName = fields[24];
-				m_DescIconPositionX = float.Parse(fields[25]);
-				m_DescIconPositionY = float.Parse(fields[26]);
-				m_DescIconPositionZ = float.Parse(fields[27]);
+				m_DescIconPositionX = float.Parse(fields[25], CultureInfo.InvariantCulture);
+				m_DescIconPositionY = float.Parse(fields[26], CultureInfo.InvariantCulture);
+				m_DescIconPositionZ = float.Parse(fields[27], CultureInfo.InvariantCulture);
 				m_RewardShowTitleIcon = fields[28];
-				m_RewardShowTitleIconPositionX = float.Parse(fields[29]);
-				m_RewardShowTitleIconPositionY = float.Parse(fields[30]);
-				m_RewardShowTitleIconPositionZ = float.Parse(fields[31]);
+				m_RewardShowTitleIconPositionX = float.Parse(fields[29], CultureInfo.InvariantCulture);
+				m_RewardShowTitleIconPositionY = float.Parse(fields[30], CultureInfo.InvariantCulture);
+				m_RewardShowTitleIconPositionZ = float.Parse(fields[31], CultureInfo.InvariantCulture);
 				m_SkillId = int.Parse(fields[32]);
 				m_DailyRewardId = int.Parse(fields[33]);
 				m_FakeObjName = fields[34];
@@ -739,17 +740,17 @@ namespace Shark
 			m_RewardItemNumList.Add(int.Parse(fields[18]));
 			m_BigFake = fields[19];
 			m_TitleIconName = fields[20];
-			m_TitleIconPositionX = float.Parse(fields[21]);
-			m_TitleIconPositionY = float.Parse(fields[22]);
-			m_TitleIconPositionZ = float.Parse(fields[23]);
+			m_TitleIconPositionX = float.Parse(fields[21], CultureInfo.InvariantCulture);
+			m_TitleIconPositionY = float.Parse(fields[22], CultureInfo.InvariantCulture);
+			m_TitleIconPositionZ = float.Parse(fields[23], CultureInfo.InvariantCulture);
 			m_DescIconName = fields[24];
-			m_DescIconPositionX = float.Parse(fields[25]);
-			m_DescIconPositionY = float.Parse(fields[26]);
-			m_DescIconPositionZ = float.Parse(fields[27]);
+			m_DescIconPositionX = float.Parse(fields[25], CultureInfo.InvariantCulture);
+			m_DescIconPositionY = float.Parse(fields[26], CultureInfo.InvariantCulture);
+			m_DescIconPositionZ = float.Parse(fields[27], CultureInfo.InvariantCulture);
 			m_RewardShowTitleIcon = fields[28];
-			m_RewardShowTitleIconPositionX = float.Parse(fields[29]);
-			m_RewardShowTitleIconPositionY = float.Parse(fields[30]);
-			m_RewardShowTitleIconPositionZ = float.Parse(fields[31]);
+			m_RewardShowTitleIconPositionX = float.Parse(fields[29], CultureInfo.InvariantCulture);
+			m_RewardShowTitleIconPositionY = float.Parse(fields[30], CultureInfo.InvariantCulture);
+			m_RewardShowTitleIconPositionZ = float.Parse(fields[31], CultureInfo.InvariantCulture);
 			m_SkillId = int.Parse(fields[32]);
 			m_DailyRewardId = int.Parse(fields[33]);
 			m_FakeObjName = fields[34];

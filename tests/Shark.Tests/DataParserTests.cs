@@ -16,11 +16,13 @@ namespace Shark.Tests
 			List<string> log = new List<string>();
 			DataProvider.Instance.logHandler = (format, p) => log.Add(string.Format(format, p));
 			CultureInfo culture = CultureInfo.CurrentCulture;
-			CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+			// Tables write decimals with a dot, whatever the culture of the machine that reads them.
+			CultureInfo.CurrentCulture = new CultureInfo("de-DE");
 			try
 			{
 				Assert.Equal(7, DataParser.Parseint(row, "id", 0));
 				Assert.Equal(2.5f, DataParser.Parsefloat(row, "rate", 0f));
+				Assert.Equal(2.5f, DataParser.Parse(row, "rate", 0f));
 				Assert.Equal("Sword", DataParser.Parsestring(row, "name", ""));
 				Assert.Equal(7L, DataParser.Parse(row, "id", 0L));
 				Assert.Equal(7, DataParser.Parseint(row, 0, 0));

@@ -20,8 +20,7 @@ namespace Shark.Tests
 			DataProvider.Instance.ClientInit(reader.Read, new MonoBehaviour(), () => finished++);
 
 			Assert.Equal("Japan", DataInstance<Tab_AreaCode>.Instance.GetDataById(81).Name);
-			// Once at the end of LoadClientTxt and once a frame later in the coroutine.
-			Assert.Equal(2, finished);
+			Assert.Equal(1, finished);
 		}
 
 		[Fact]
@@ -84,19 +83,27 @@ namespace Shark.Tests
 			DataProvider.Instance.logHandler = (format, p) => log.Add(string.Format(format, p));
 			DataProvider.Instance.IsOnlineLoad = true;
 			DataProvider.Instance.HasLoadServerListConfig = false;
+			List<Type> collected = new List<Type>();
+			DataProvider.OnCollectDataType = type => collected.Add(type);
 			try
 			{
 				TableReader reader = new TableReader();
 				reader.Files["Server/ServerConfigList.txt"] = "id\tname\n12\tEast\n";
 				DataProvider.Instance.Init(reader.Read);
 				Assert.True(DataProvider.Instance.HasLoadServerListConfig);
+				// The list is parsed once.
+				Assert.Single(collected, typeof(Tab_ServerConfigList));
 				Assert.NotNull(DataInstance<Tab_ServerConfigList>.Instance.GetDataById(12));
 				Assert.Empty(log);
 
 				DataProvider.Instance.HasLoadServerListConfig = false;
 				reader.Files["Server/ServerConfigList.txt"] = "id\tname\nEast\t12\n";
-				// The list is loaded again after the guarded load, and that load is not guarded.
-				Assert.Throws<FormatException>(() => DataProvider.Instance.Init(reader.Read));
+				reader.Files["Server/YueKaRebate.txt"] = "id\tdays\n9\t30\n";
+				int finished = 0;
+				// The guarded load's failure is logged, the list is not loaded again, and the load goes on.
+				DataProvider.Instance.Init(reader.Read, () => finished++);
+				Assert.Equal(1, finished);
+				Assert.NotNull(DataInstance<Tab_YueKaRebate>.Instance.GetDataById(9));
 				Assert.True(DataProvider.Instance.HasLoadServerListConfig);
 				Assert.Single(log);
 				Assert.StartsWith("LoadData ServerConfigList Error : ", log[0]);
@@ -104,6 +111,7 @@ namespace Shark.Tests
 			finally
 			{
 				DataProvider.Instance.logHandler = null;
+				DataProvider.OnCollectDataType = null;
 				DataProvider.Instance.IsOnlineLoad = false;
 				DataProvider.Instance.HasLoadServerListConfig = false;
 			}

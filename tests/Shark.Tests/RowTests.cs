@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using Xunit;
@@ -38,6 +39,34 @@ namespace Shark.Tests
 			finally
 			{
 				DataProvider.IsDelayLoad = false;
+			}
+		}
+
+		/// <summary>
+		/// Float columns hold dotted decimals, which read the same under a comma-decimal culture.
+		/// </summary>
+		[Theory]
+		[InlineData(false)]
+		[InlineData(true)]
+		public void FloatColumnsReadDottedDecimalsUnderAnyCulture(bool delayLoad)
+		{
+			CultureInfo culture = CultureInfo.CurrentCulture;
+			CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+			DataProvider.IsDelayLoad = delayLoad;
+			try
+			{
+				DataInstance<Tab_CopySceneTower>.Instance.Load(NumberedTable(44).Replace("\t11\t", "\t11.5\t")
+					.Replace("\t15\t", "\t15.5\t").Replace("\t19\t", "\t19.5\t").Replace("\t23\t", "\t23.5\t").Replace("\t27\t", "\t27.5\t"));
+				Assert.Equal(new[] { 11.5f, 15.5f, 19.5f, 23.5f, 27.5f }, DataInstance<Tab_CopySceneTower>.Instance.GetDataById(0).MonsterRotationList);
+				DataInstance<Tab_AnimationCurve>.Instance.Load(NumberedTable(21).Replace("\t2\t", "\t2.5\t").Replace("\t20\n", "\t20.5\n"));
+				Tab_AnimationCurve curve = DataInstance<Tab_AnimationCurve>.Instance.GetDataById(0);
+				Assert.Equal(new[] { 2.5f, 6f, 10f, 14f, 18f }, curve.SpeedXList);
+				Assert.Equal(20.5f, curve.SpeedZList[4]);
+			}
+			finally
+			{
+				DataProvider.IsDelayLoad = false;
+				CultureInfo.CurrentCulture = culture;
 			}
 		}
 
